@@ -26,7 +26,7 @@ namespace Zalvotia.Ics.Temperature.Permissions
             nodeDefine.AddChild(TemperaturePermissions.TemperatureNode.Delete, L("Permission:Delete"));
 
             // Records get only a top-level permission, with no child permissions.
-            var recordDefine = temperatureGroup.AddPermission(TemperaturePermissions.TemperatureRecord.Default, L("Permission:TemperatureRecord"));
+            temperatureGroup.AddPermission(TemperaturePermissions.TemperatureRecord.Default, L("Permission:TemperatureRecord"));
         }
 
         /// <summary>
